@@ -24,7 +24,7 @@ namespace RenveVo
             );
         }
 
-        public static string GetDefaultIconPath(string productName)
+        public static string GetDefaultIconPath(this string productName)
         {
             return "Assets/Base/Products/Icons/" + productName + ".svg";
         }

@@ -75,8 +75,4 @@ namespace RenveVo.ZALTANO
             registrator.PrototypesDb.Add<CountableProductProto>(new CountableProductProto(Compost.CompostZALTANO, str, gfx, new Quantity?(3.Quantity()), true, 0, false, false, false, null, null, null), false);
         }
     }
-    public static class cu
-    {
-        public static readonly ProductProto.ID CuZALTANO = new ProductProto.ID("CuZALTANO");
-    }
 }

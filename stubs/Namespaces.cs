@@ -1,0 +1,32 @@
+// Stand-in for the game's API (Captain of Industry): namespaces that src/ names only in using directives.
+// Each holds one internal marker type so that the namespace exists; nothing in them is called.
+namespace Mafi.Core { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Buildings.Modules { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Buildings.Storages { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Entities { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.AssemblyStations { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.Boilers { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.Generators { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.ManualManufacturings { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.MineShafts { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.NuclearFuelCompressing { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.NuclearFuelReprocessing { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.Pumps { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.WaterProducing { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Machines.WaterPumps { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Products { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Refineries { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Research { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Transports { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Factory.Trucks { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Input { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Maintenance { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Master { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Research { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Simulation { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Syncers { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Terrain { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Terrain.Buildings { internal static class NamespaceMarker { } }
+namespace Mafi.Core.Vehicles.Roads { internal static class NamespaceMarker { } }
+namespace Mafi.Unity.Mods { internal static class NamespaceMarker { } }
+namespace Mafi.Unity.Ui.Library { internal static class NamespaceMarker { } }
