@@ -65,7 +65,7 @@ namespace RenveVo
             }).SetPrefabPath("Assets/Base/Machines/Waste/Shredder.prefab").SetCustomIconPath("Assets/TortaLin/Icons/PSJ.png").SetMachineSound("Assets/Base/Machines/MetalWorks/CrusherT1/Crusher_Sound.prefab").SetAnimationParams(AnimationParams.PlayOnce(Duration.FromKeyframes(90), true, null, null)).BuildAndAdd();
             
             Duration duration = 60.Seconds();
-            int ratio = RenveVoConfig.CompressionRatio;
+            int ratio = RenveVoConfig.DecompressionRatio;
             RegisterLooseAgriculturalRecipes(registrator, machine, duration, ratio);
             RegisterUnitFoodRecipes(registrator, machine, duration, ratio);
         }
