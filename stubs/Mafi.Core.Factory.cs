@@ -119,10 +119,7 @@ namespace Mafi.Core.Factory.Machines
 
             public MachineProto BuildAndAdd()
             {
-                var strings = new Proto.Str(
-                    LocalizationManager.CreateAlreadyLocalizedStr(m_id.Value + "__name", m_name),
-                    LocalizationManager.CreateAlreadyLocalizedStr(m_id.Value + "__desc", m_description ?? ""));
-                return m_protosDb.Add(new MachineProto(m_id, strings)
+                return m_protosDb.Add(new MachineProto(m_id, Proto.CreateStr(m_id, m_name, m_description))
                 {
                     Costs = m_costs,
                     ElectricityConsumed = m_electricity,
