@@ -57,12 +57,10 @@ namespace RenveVo.Tests
 
         public ProductProto Product(string id) => Db.Get<ProductProto>(new ProductProto.ID(id)).Value;
 
-        public static string NewFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "RenveVo.Tests." + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
+        /// <summary>All the run's mod folders stand under this one, which Dispose deletes.</summary>
+        private static readonly string s_root = Path.Combine(Path.GetTempPath(), "RenveVo.Tests." + Guid.NewGuid().ToString("N"));
+
+        public static string NewFolder() => Directory.CreateDirectory(Path.Combine(s_root, Guid.NewGuid().ToString("N"))).FullName;
 
         public static void WriteTranslations(string folder, string language, string entries)
         {
@@ -85,12 +83,12 @@ namespace RenveVo.Tests
             var png = new MemoryStream();
             png.Write(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A });
             WriteChunk(png, "IHDR", BigEndian(width).Concat(BigEndian(height)).Concat(new byte[] { 8, 2, 0, 0, 0 }).ToArray());
-            WriteChunk(png, "IDAT", ZLibStream(raw.ToArray()));
+            WriteChunk(png, "IDAT", Compress(raw.ToArray()));
             WriteChunk(png, "IEND", Array.Empty<byte>());
             return png.ToArray();
         }
 
-        private static byte[] ZLibStream(byte[] data)
+        private static byte[] Compress(byte[] data)
         {
             var output = new MemoryStream();
             using (var zlib = new ZLibStream(output, CompressionLevel.Optimal, leaveOpen: true))
@@ -121,7 +119,7 @@ namespace RenveVo.Tests
         private static byte[] BigEndian(int value) =>
             new[] { (byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value };
 
-        public void Dispose() => Directory.Delete(ModFolder, recursive: true);
+        public void Dispose() => Directory.Delete(s_root, recursive: true);
     }
 
     [CollectionDefinition("Mod")]
