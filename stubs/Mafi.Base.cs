@@ -96,7 +96,7 @@ namespace Mafi.Base
             public static readonly ProductProto.ID FertilizerOrganic = Fluid("FertilizerOrganic");
             public static readonly ProductProto.ID FilterMedia = Loose("FilterMedia");
             public static readonly ProductProto.ID FissionProduct = Countable("FissionProduct");
-            public static readonly ProductProto.ID Flour = Countable("Flour");
+            public static readonly ProductProto.ID Flour = Loose("Flour");
             public static readonly ProductProto.ID FoodPack = Countable("FoodPack");
             public static readonly ProductProto.ID Fruit = Countable("Fruit");
             public static readonly ProductProto.ID FuelGas = Fluid("FuelGas");

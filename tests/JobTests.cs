@@ -85,6 +85,8 @@ namespace RenveVo.Tests
         {
             MachineProto machine = m_mod.Machine("AgriculturalCompactor");
             AssertFlow(Recipe(machine, "zipWheat"), (COMPRESSION, "Product_Wheat", "B"), (1, "WheatZALTANO", null));
+            // Flour is loose: it enters at the loose port B, not the countable port A.
+            AssertFlow(Recipe(machine, "zipFlour"), (COMPRESSION, "Product_Flour", "B"), (1, "FlourZALTANO", null));
             Assert.Equal(26, machine.Recipes.Count);
         }
 
@@ -93,6 +95,7 @@ namespace RenveVo.Tests
         {
             MachineProto machine = m_mod.Machine("AgriculturalShredder");
             AssertFlow(Recipe(machine, "rarWheat"), (1, "WheatZALTANO", null), (DECOMPRESSION, "Product_Wheat", "Y"));
+            AssertFlow(Recipe(machine, "rarFlour"), (1, "FlourZALTANO", null), (DECOMPRESSION, "Product_Flour", "Y"));
             Assert.Equal(26, machine.Recipes.Count);
         }
 

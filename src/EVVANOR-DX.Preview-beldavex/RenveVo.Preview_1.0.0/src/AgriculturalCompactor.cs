@@ -219,7 +219,7 @@ internal class AgriculturalCompactor : IModData
 
         // 面粉
         registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Flour to Stack"), FactoryLIDs.Recipes.zipFlour)
-            .AddInput(ratio, Ids.Products.Flour, "A", false)
+            .AddInput(ratio, Ids.Products.Flour, "B", false)
             .AddOutput(1, SolidProductIds.FlourZALTANO, null, false, false)
             .BuildAndAdd()
             .BindTo(machine, duration, 1, null, default, default);
