@@ -24,7 +24,7 @@ namespace RenveVo.ZALTANO
             CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/Base/Products/Icons/Bauxite.svg");
 
 
-            registrator.PrototypesDb.Add<CountableProductProto>(new CountableProductProto(Bauxite.BauxiteZALTANO, str, gfx, new Quantity?(3.Quantity()), true, 0, false, false, false, null, null, null), false);
+            registrator.PrototypesDb.Add(new CountableProductProto(Bauxite.BauxiteZALTANO, str, gfx, 3.Quantity(), true, 0, false, false, false, null, null, null), false);
         }
     }
     public static class CarbonDioxide
@@ -40,7 +40,7 @@ namespace RenveVo.ZALTANO
             CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/TortaLin/Icons/SteamDepleted.png");
 
 
-            registrator.PrototypesDb.Add<CountableProductProto>(new CountableProductProto(CarbonDioxide.CarbonDioxideZALTANO, str, gfx, new Quantity?(3.Quantity()), true, 0, false, false, false, null, null, null), false);
+            registrator.PrototypesDb.Add(new CountableProductProto(CarbonDioxide.CarbonDioxideZALTANO, str, gfx, 3.Quantity(), true, 0, false, false, false, null, null, null), false);
         }
     }
     public static class Coal
@@ -56,7 +56,7 @@ namespace RenveVo.ZALTANO
             CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/Base/Products/Icons/Coal.svg");
 
 
-            registrator.PrototypesDb.Add<CountableProductProto>(new CountableProductProto(Coal.CoalZALTANO, str, gfx, new Quantity?(3.Quantity()), true, 0, false, false, false, null, null, null), false);
+            registrator.PrototypesDb.Add(new CountableProductProto(Coal.CoalZALTANO, str, gfx, 3.Quantity(), true, 0, false, false, false, null, null, null), false);
         }
     }
     public static class Compost
@@ -72,7 +72,7 @@ namespace RenveVo.ZALTANO
             CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/TortaLin/Icons/CompostZALTANO.png");
 
 
-            registrator.PrototypesDb.Add<CountableProductProto>(new CountableProductProto(Compost.CompostZALTANO, str, gfx, new Quantity?(3.Quantity()), true, 0, false, false, false, null, null, null), false);
+            registrator.PrototypesDb.Add(new CountableProductProto(Compost.CompostZALTANO, str, gfx, 3.Quantity(), true, 0, false, false, false, null, null, null), false);
         }
     }
 }
