@@ -50,9 +50,9 @@ public class LiquidProductsData : IModData {
                 ? source.Value.Graphics.IconPath
                 : sourceId.Value.Replace("Product_", "").GetDefaultIconPath();
 
-            Proto.Str id = Proto.CreateStr(zaltanoId, ModTranslation.Get(displayName),
+            Proto.Str str = Proto.CreateStr(zaltanoId, ModTranslation.Get(displayName),
                                            null, displayName);
             CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx(iconPath);
-            registrator.PrototypesDb.Add(new CountableProductProto(zaltanoId, id, gfx, 3.Quantity()));
+            registrator.PrototypesDb.Add(new CountableProductProto(zaltanoId, str, gfx, 3.Quantity()));
         }
     }

@@ -15,8 +15,8 @@ namespace RenveVo.ZALTANO;
     
     public class QuartzData : IModData {
         public void RegisterData(ProtoRegistrator registrator) {
-        Proto.Str id  = Proto.CreateStr(Quartz.QuartzZALTANO, ModTranslation.Get("Quartz Stack"), null, "Quartz Stack");
+        Proto.Str str = Proto.CreateStr(Quartz.QuartzZALTANO, ModTranslation.Get("Quartz Stack"), null, "Quartz Stack");
         CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/Base/Products/Icons/Quartz.svg");
-        registrator.PrototypesDb.Add(new CountableProductProto(Quartz.QuartzZALTANO, id, gfx, 3.Quantity()));
+        registrator.PrototypesDb.Add(new CountableProductProto(Quartz.QuartzZALTANO, str, gfx, 3.Quantity()));
         }
     }

@@ -15,8 +15,8 @@ namespace RenveVo.ZALTANO;
     
     public class RockData : IModData {
         public void RegisterData(ProtoRegistrator registrator) {
-        Proto.Str id  = Proto.CreateStr(Rock.RockZALTANO, ModTranslation.Get("Rock Stack"), null, "Rock Stack");
+        Proto.Str str = Proto.CreateStr(Rock.RockZALTANO, ModTranslation.Get("Rock Stack"), null, "Rock Stack");
         CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/Base/Products/Icons/Rock.svg");
-        registrator.PrototypesDb.Add(new CountableProductProto(Rock.RockZALTANO, id, gfx, 3.Quantity()));
+        registrator.PrototypesDb.Add(new CountableProductProto(Rock.RockZALTANO, str, gfx, 3.Quantity()));
         }
     }

@@ -15,8 +15,8 @@ namespace RenveVo.ZALTANO;
     
     public class SaltData : IModData {
         public void RegisterData(ProtoRegistrator registrator) {
-        Proto.Str id  = Proto.CreateStr(Salt.SaltZALTANO, ModTranslation.Get("Salt Stack"), null, "Salt Stack");
+        Proto.Str str = Proto.CreateStr(Salt.SaltZALTANO, ModTranslation.Get("Salt Stack"), null, "Salt Stack");
         CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/Base/Products/Icons/Salt.svg");
-        registrator.PrototypesDb.Add(new CountableProductProto(Salt.SaltZALTANO, id, gfx, 3.Quantity()));
+        registrator.PrototypesDb.Add(new CountableProductProto(Salt.SaltZALTANO, str, gfx, 3.Quantity()));
         }
     }

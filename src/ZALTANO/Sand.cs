@@ -15,8 +15,8 @@ namespace RenveVo.ZALTANO;
     
     public class SandData : IModData {
         public void RegisterData(ProtoRegistrator registrator) {
-        Proto.Str id  = Proto.CreateStr(Sand.SandZALTANO, ModTranslation.Get("Sand Stack"), null, "Sand Stack");
+        Proto.Str str = Proto.CreateStr(Sand.SandZALTANO, ModTranslation.Get("Sand Stack"), null, "Sand Stack");
         CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/Base/Products/Icons/Sand.svg");
-        registrator.PrototypesDb.Add(new CountableProductProto(Sand.SandZALTANO, id, gfx, 3.Quantity()));
+        registrator.PrototypesDb.Add(new CountableProductProto(Sand.SandZALTANO, str, gfx, 3.Quantity()));
         }
     }

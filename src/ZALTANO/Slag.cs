@@ -15,8 +15,8 @@ namespace RenveVo.ZALTANO;
     
     public class SlagData : IModData {
         public void RegisterData(ProtoRegistrator registrator) {
-        Proto.Str id  = Proto.CreateStr(Slag.SlagZALTANO, ModTranslation.Get("Slag Stack"), null, "Slag Stack");
+        Proto.Str str = Proto.CreateStr(Slag.SlagZALTANO, ModTranslation.Get("Slag Stack"), null, "Slag Stack");
         CountableProductProto.Gfx gfx = ProductGfxHelper.CreateBoxGfx("Assets/Base/Products/Icons/Slag.svg");
-        registrator.PrototypesDb.Add(new CountableProductProto(Slag.SlagZALTANO, id, gfx, 3.Quantity(), isHidden: true));
+        registrator.PrototypesDb.Add(new CountableProductProto(Slag.SlagZALTANO, str, gfx, 3.Quantity(), isHidden: true));
         }
     }
