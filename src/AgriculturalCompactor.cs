@@ -16,8 +16,7 @@ internal class AgriculturalCompactor : IModData
 {
     public void RegisterData(ProtoRegistrator registrator)
     {
-        MachineProto machineProto;
-        var state = registrator.MachineProtoBuilder.Start(ModTranslation.Get("Agricultural Compactor"), FactoryLIDs.Machines.AgriculturalCompactor, "name of a machine")
+        MachineProto machineProto = registrator.MachineProtoBuilder.Start(ModTranslation.Get("Agricultural Compactor"), FactoryLIDs.Machines.AgriculturalCompactor, "name of a machine")
             .Description(ModTranslation.Get("Compresses agricultural products and foods for easier transport."), "short description of a machine")
             .SetCost(CustomCosts.AgriculturalCompactor, false)
             .SetElectricityConsumption(80.Kw())
@@ -25,8 +24,8 @@ internal class AgriculturalCompactor : IModData
             .SetLayout("A#>[3][3][3][3][3]>#X", "B~>[3][3][3][3][3]   ")
             .SetPrefabPath("Assets/Base/Machines/Waste/Compactor.prefab")
             .SetCustomIconPath("Assets/EVVANOR_dx/Icons/YSJ.png")
-            .SetMachineSound("Assets/Base/Machines/MetalWorks/CrusherT1/Crusher_Sound.prefab");
-        machineProto = state.BuildAndAdd();
+            .SetMachineSound("Assets/Base/Machines/MetalWorks/CrusherT1/Crusher_Sound.prefab")
+            .BuildAndAdd();
 
         Duration duration = 60.Seconds();
         int ratio = RenveVoConfig.CompressionRatio;
