@@ -22,122 +22,83 @@ internal class SuperCompactor : IModData
 			.BuildAndAdd();
 		Duration duration = 60.Seconds();
 		int compressionRatio = RenveVoConfig.CompressionRatio;
-		RecipeBindingBuilder recipeProto = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Waste to Waste Stack"), FactoryLIDs.Recipes.zipWaste).AddInput(compressionRatio, Ids.Products.Waste).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Waste.WasteZALTANO)
-			.BuildAndAdd();
-		recipeProto.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto2 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Carbon Dioxide to CO2 Stack"), FactoryLIDs.Recipes.zipCarbonDioxide).AddInput(compressionRatio, Ids.Products.CarbonDioxide).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.CarbonDioxide.CarbonDioxideZALTANO)
-			.BuildAndAdd();
-		recipeProto2.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto3 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Iron Ore to Iron Stack"), FactoryLIDs.Recipes.zipfe).AddInput(compressionRatio, Ids.Products.IronOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fe.feZALTANO)
-			.BuildAndAdd();
-		recipeProto3.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto4 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Copper Ore to Copper Stack"), FactoryLIDs.Recipes.zipcu).AddInput(compressionRatio, Ids.Products.CopperOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.cu.CuZALTANO)
-			.BuildAndAdd();
-		recipeProto4.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto5 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Coal to Coal Stack"), FactoryLIDs.Recipes.zipCoal).AddInput(compressionRatio, Ids.Products.Coal).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Coal.CoalZALTANO)
-			.BuildAndAdd();
-		recipeProto5.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto6 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Rock to Rock Stack"), FactoryLIDs.Recipes.zipRock).AddInput(compressionRatio, Ids.Products.Rock).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Rock.RockZALTANO)
-			.BuildAndAdd();
-		recipeProto6.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto7 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Sand to Sand Stack"), FactoryLIDs.Recipes.zipSand).AddInput(compressionRatio, Ids.Products.Sand).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Sand.SandZALTANO)
-			.BuildAndAdd();
-		recipeProto7.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto8 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Limestone to Limestone Stack"), FactoryLIDs.Recipes.zipLimestone).AddInput(compressionRatio, Ids.Products.Limestone).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Limestone.LimestoneZALTANO)
-			.BuildAndAdd();
-		recipeProto8.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto9 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Quartz to Quartz Stack"), FactoryLIDs.Recipes.zipQuartz).AddInput(compressionRatio, Ids.Products.Quartz).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Quartz.QuartzZALTANO)
-			.BuildAndAdd();
-		recipeProto9.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto10 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gold Ore to Gold Stack"), FactoryLIDs.Recipes.zipGoldOre).AddInput(compressionRatio, Ids.Products.GoldOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.GoldOre.GoldOreZALTANO)
-			.BuildAndAdd();
-		recipeProto10.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto11 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Uranium to Uranium Stack"), FactoryLIDs.Recipes.zipUraniumOre).AddInput(compressionRatio, Ids.Products.UraniumOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.UraniumOre.UraniumOreZALTANO)
-			.BuildAndAdd();
-		recipeProto11.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto12 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Bauxite to Bauxite Stack"), FactoryLIDs.Recipes.zipBauxite).AddInput(compressionRatio, Ids.Products.Bauxite).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Bauxite.BauxiteZALTANO)
-			.BuildAndAdd();
-		recipeProto12.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto13 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Titanium to Titanium Stack"), FactoryLIDs.Recipes.zipTitaniumOre).AddInput(compressionRatio, Ids.Products.TitaniumOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.TitaniumOre.TitaniumOreZALTANO)
-			.BuildAndAdd();
-		recipeProto13.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto14 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Exhaust to Exhaust Tank"), FactoryLIDs.Recipes.zipfqd).AddInput(compressionRatio, Ids.Products.Exhaust).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fqd.FqdZALTANO)
-			.BuildAndAdd();
-		recipeProto14.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto15 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Dirt to Dirt Stack"), FactoryLIDs.Recipes.zipDirt).AddInput(compressionRatio, Ids.Products.Dirt).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Dirt.DirtZALTANO)
-			.BuildAndAdd();
-		recipeProto15.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto16 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Wood to Wood Stack"), FactoryLIDs.Recipes.zipWood).AddInput(compressionRatio, Ids.Products.Wood).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Wood.WoodZALTANO)
-			.BuildAndAdd();
-		recipeProto16.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto17 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Slag to Slag Stack"), FactoryLIDs.Recipes.zipSlag).AddInput(compressionRatio, Ids.Products.Slag).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Slag.SlagZALTANO)
-			.BuildAndAdd();
-		recipeProto17.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto18 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Sulfur to Sulfur Stack"), FactoryLIDs.Recipes.zipSulfur).AddInput(compressionRatio, Ids.Products.Sulfur).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Sulfur.SulfurZALTANO)
-			.BuildAndAdd();
-		recipeProto18.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto19 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compost to Compost Stack"), FactoryLIDs.Recipes.zipCompost).AddInput(compressionRatio, Ids.Products.Compost).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Compost.CompostZALTANO)
-			.BuildAndAdd();
-		recipeProto19.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto20 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Bauxite Powder to Bauxite Powder Stack"), FactoryLIDs.Recipes.zipBauxitePowder).AddInput(compressionRatio, Ids.Products.BauxitePowder).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.BauxitePowder.BauxitePowderZALTANO)
-			.BuildAndAdd();
-		recipeProto20.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto21 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Copper Ore Crushed to Copper Crushed Stack"), FactoryLIDs.Recipes.zipCopperOreCrushed).AddInput(compressionRatio, Ids.Products.CopperOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.CopperOreCrushed.CopperOreCrushedZALTANO)
-			.BuildAndAdd();
-		recipeProto21.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto22 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gold Ore Crushed to Gold Crushed Stack"), FactoryLIDs.Recipes.zipGoldOreCrushed).AddInput(compressionRatio, Ids.Products.GoldOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.GoldOreCrushed.GoldOreCrushedZALTANO)
-			.BuildAndAdd();
-		recipeProto22.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto23 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gold Ore Powder to Gold Powder Stack"), FactoryLIDs.Recipes.zipGoldOrePowder).AddInput(compressionRatio, Ids.Products.GoldOrePowder).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.GoldOrePowder.GoldOrePowderZALTANO)
-			.BuildAndAdd();
-		recipeProto23.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto24 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gravel to Gravel Stack"), FactoryLIDs.Recipes.zipGravel).AddInput(compressionRatio, Ids.Products.Gravel).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.Gravel.GravelZALTANO)
-			.BuildAndAdd();
-		recipeProto24.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto25 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Manufactured Sand to M-Sand Stack"), FactoryLIDs.Recipes.zipManufacturedSand).AddInput(compressionRatio, Ids.Products.ManufacturedSand).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.ManufacturedSand.ManufacturedSandZALTANO)
-			.BuildAndAdd();
-		recipeProto25.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto26 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Iron Ore Crushed to Iron Crushed Stack"), FactoryLIDs.Recipes.zipIronOreCrushed).AddInput(compressionRatio, Ids.Products.IronOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.IronOreCrushed.IronOreCrushedZALTANO)
-			.BuildAndAdd();
-		recipeProto26.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto27 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Quartz Crushed to Quartz Crushed Stack"), FactoryLIDs.Recipes.zipQuartzCrushed).AddInput(compressionRatio, Ids.Products.QuartzCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.QuartzCrushed.QuartzCrushedZALTANO)
-			.BuildAndAdd();
-		recipeProto27.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto28 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Slag Crushed to Slag Crushed Stack"), FactoryLIDs.Recipes.zipSlagCrushed).AddInput(compressionRatio, Ids.Products.SlagCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.SlagCrushed.SlagCrushedZALTANO)
-			.BuildAndAdd();
-		recipeProto28.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto29 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Titanium Ore Crushed to Titanium Crushed Stack"), FactoryLIDs.Recipes.zipTitaniumOreCrushed).AddInput(compressionRatio, Ids.Products.TitaniumOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.TitaniumOreCrushed.TitaniumOreCrushedZALTANO)
-			.BuildAndAdd();
-		recipeProto29.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto30 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Uranium Ore Powder to Uranium Powder Stack"), FactoryLIDs.Recipes.zipUraniumOrePowder).AddInput(compressionRatio, Ids.Products.UraniumOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.UraniumOrePowder.UraniumOrePowderZALTANO)
-			.BuildAndAdd();
-		recipeProto30.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto31 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Chilled Water to Chilled Water Tank"), FactoryLIDs.Recipes.zipWaterChilled).AddInput(compressionRatio, Ids.Products.ChilledWater).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.WaterChilled.WaterChilledZALTANO)
-			.BuildAndAdd();
-		recipeProto31.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto32 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Core Fuel to Core Fuel Tank"), FactoryLIDs.Recipes.zipCoreFuel).AddInput(compressionRatio, Ids.Products.CoreFuel).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.CoreFuel.CoreFuelZALTANO)
-			.BuildAndAdd();
-		recipeProto32.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto33 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Depleted Steam to Depleted Steam Tank"), FactoryLIDs.Recipes.zipSteamDepleted).AddInput(compressionRatio, Ids.Products.SteamDepleted).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamDepleted.SteamDepletedZALTANO)
-			.BuildAndAdd();
-		recipeProto33.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto34 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress High Pressure Steam to HP Steam Tank"), FactoryLIDs.Recipes.zipSteamHi).AddInput(compressionRatio, Ids.Products.SteamHi).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamHi.SteamHiZALTANO)
-			.BuildAndAdd();
-		recipeProto34.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto35 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Low Pressure Steam to LP Steam Tank"), FactoryLIDs.Recipes.zipSteamLoSp).AddInput(compressionRatio, Ids.Products.SteamLo).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamLoSp.SteamLoSpZALTANO)
-			.BuildAndAdd();
-		recipeProto35.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto36 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Super Pressure Steam to SP Steam Tank"), FactoryLIDs.Recipes.zipSteamSp).AddInput(compressionRatio, Ids.Products.SteamSp).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamSp.SteamSpZALTANO)
-			.BuildAndAdd();
-		recipeProto36.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto37 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Salt to Salt Stack"), FactoryLIDs.Recipes.zipSalt).AddInput(compressionRatio, Ids.Products.Salt).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Salt.SaltZALTANO)
-			.BuildAndAdd();
-		recipeProto37.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto38 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Crude Oil to Crude Oil Tank"), FactoryLIDs.Recipes.zipCrudeOil).AddInput(compressionRatio, Ids.Products.CrudeOil).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.CrudeOil.CrudeOilZALTANO)
-			.BuildAndAdd();
-		recipeProto38.BindTo(machineProto, duration);
-		RecipeBindingBuilder recipeProto39 = registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gasoline to Gasoline Tank"), FactoryLIDs.Recipes.zipGasoline).AddInput(compressionRatio, Ids.Products.Diesel).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.Gasoline.GasolineZALTANO)
-			.BuildAndAdd();
-		recipeProto39.BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Waste to Waste Stack"), FactoryLIDs.Recipes.zipWaste).AddInput(compressionRatio, Ids.Products.Waste).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Waste.WasteZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Carbon Dioxide to CO2 Stack"), FactoryLIDs.Recipes.zipCarbonDioxide).AddInput(compressionRatio, Ids.Products.CarbonDioxide).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.CarbonDioxide.CarbonDioxideZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Iron Ore to Iron Stack"), FactoryLIDs.Recipes.zipfe).AddInput(compressionRatio, Ids.Products.IronOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fe.feZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Copper Ore to Copper Stack"), FactoryLIDs.Recipes.zipcu).AddInput(compressionRatio, Ids.Products.CopperOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.cu.CuZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Coal to Coal Stack"), FactoryLIDs.Recipes.zipCoal).AddInput(compressionRatio, Ids.Products.Coal).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Coal.CoalZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Rock to Rock Stack"), FactoryLIDs.Recipes.zipRock).AddInput(compressionRatio, Ids.Products.Rock).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Rock.RockZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Sand to Sand Stack"), FactoryLIDs.Recipes.zipSand).AddInput(compressionRatio, Ids.Products.Sand).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Sand.SandZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Limestone to Limestone Stack"), FactoryLIDs.Recipes.zipLimestone).AddInput(compressionRatio, Ids.Products.Limestone).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Limestone.LimestoneZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Quartz to Quartz Stack"), FactoryLIDs.Recipes.zipQuartz).AddInput(compressionRatio, Ids.Products.Quartz).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Quartz.QuartzZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gold Ore to Gold Stack"), FactoryLIDs.Recipes.zipGoldOre).AddInput(compressionRatio, Ids.Products.GoldOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.GoldOre.GoldOreZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Uranium to Uranium Stack"), FactoryLIDs.Recipes.zipUraniumOre).AddInput(compressionRatio, Ids.Products.UraniumOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.UraniumOre.UraniumOreZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Bauxite to Bauxite Stack"), FactoryLIDs.Recipes.zipBauxite).AddInput(compressionRatio, Ids.Products.Bauxite).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Bauxite.BauxiteZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Titanium to Titanium Stack"), FactoryLIDs.Recipes.zipTitaniumOre).AddInput(compressionRatio, Ids.Products.TitaniumOre).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.TitaniumOre.TitaniumOreZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Exhaust to Exhaust Tank"), FactoryLIDs.Recipes.zipfqd).AddInput(compressionRatio, Ids.Products.Exhaust).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fqd.FqdZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Dirt to Dirt Stack"), FactoryLIDs.Recipes.zipDirt).AddInput(compressionRatio, Ids.Products.Dirt).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Dirt.DirtZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Wood to Wood Stack"), FactoryLIDs.Recipes.zipWood).AddInput(compressionRatio, Ids.Products.Wood).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Wood.WoodZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Slag to Slag Stack"), FactoryLIDs.Recipes.zipSlag).AddInput(compressionRatio, Ids.Products.Slag).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Slag.SlagZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Sulfur to Sulfur Stack"), FactoryLIDs.Recipes.zipSulfur).AddInput(compressionRatio, Ids.Products.Sulfur).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Sulfur.SulfurZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compost to Compost Stack"), FactoryLIDs.Recipes.zipCompost).AddInput(compressionRatio, Ids.Products.Compost).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Compost.CompostZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Bauxite Powder to Bauxite Powder Stack"), FactoryLIDs.Recipes.zipBauxitePowder).AddInput(compressionRatio, Ids.Products.BauxitePowder).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.BauxitePowder.BauxitePowderZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Copper Ore Crushed to Copper Crushed Stack"), FactoryLIDs.Recipes.zipCopperOreCrushed).AddInput(compressionRatio, Ids.Products.CopperOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.CopperOreCrushed.CopperOreCrushedZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gold Ore Crushed to Gold Crushed Stack"), FactoryLIDs.Recipes.zipGoldOreCrushed).AddInput(compressionRatio, Ids.Products.GoldOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.GoldOreCrushed.GoldOreCrushedZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gold Ore Powder to Gold Powder Stack"), FactoryLIDs.Recipes.zipGoldOrePowder).AddInput(compressionRatio, Ids.Products.GoldOrePowder).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.GoldOrePowder.GoldOrePowderZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gravel to Gravel Stack"), FactoryLIDs.Recipes.zipGravel).AddInput(compressionRatio, Ids.Products.Gravel).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.Gravel.GravelZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Manufactured Sand to M-Sand Stack"), FactoryLIDs.Recipes.zipManufacturedSand).AddInput(compressionRatio, Ids.Products.ManufacturedSand).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.ManufacturedSand.ManufacturedSandZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Iron Ore Crushed to Iron Crushed Stack"), FactoryLIDs.Recipes.zipIronOreCrushed).AddInput(compressionRatio, Ids.Products.IronOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.IronOreCrushed.IronOreCrushedZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Quartz Crushed to Quartz Crushed Stack"), FactoryLIDs.Recipes.zipQuartzCrushed).AddInput(compressionRatio, Ids.Products.QuartzCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.QuartzCrushed.QuartzCrushedZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Slag Crushed to Slag Crushed Stack"), FactoryLIDs.Recipes.zipSlagCrushed).AddInput(compressionRatio, Ids.Products.SlagCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.SlagCrushed.SlagCrushedZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Titanium Ore Crushed to Titanium Crushed Stack"), FactoryLIDs.Recipes.zipTitaniumOreCrushed).AddInput(compressionRatio, Ids.Products.TitaniumOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.TitaniumOreCrushed.TitaniumOreCrushedZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Uranium Ore Powder to Uranium Powder Stack"), FactoryLIDs.Recipes.zipUraniumOrePowder).AddInput(compressionRatio, Ids.Products.UraniumOreCrushed).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.powder.UraniumOrePowder.UraniumOrePowderZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Chilled Water to Chilled Water Tank"), FactoryLIDs.Recipes.zipWaterChilled).AddInput(compressionRatio, Ids.Products.ChilledWater).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.WaterChilled.WaterChilledZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Core Fuel to Core Fuel Tank"), FactoryLIDs.Recipes.zipCoreFuel).AddInput(compressionRatio, Ids.Products.CoreFuel).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.CoreFuel.CoreFuelZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Depleted Steam to Depleted Steam Tank"), FactoryLIDs.Recipes.zipSteamDepleted).AddInput(compressionRatio, Ids.Products.SteamDepleted).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamDepleted.SteamDepletedZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress High Pressure Steam to HP Steam Tank"), FactoryLIDs.Recipes.zipSteamHi).AddInput(compressionRatio, Ids.Products.SteamHi).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamHi.SteamHiZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Low Pressure Steam to LP Steam Tank"), FactoryLIDs.Recipes.zipSteamLoSp).AddInput(compressionRatio, Ids.Products.SteamLo).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamLoSp.SteamLoSpZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Super Pressure Steam to SP Steam Tank"), FactoryLIDs.Recipes.zipSteamSp).AddInput(compressionRatio, Ids.Products.SteamSp).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.SteamSp.SteamSpZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Salt to Salt Stack"), FactoryLIDs.Recipes.zipSalt).AddInput(compressionRatio, Ids.Products.Salt).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.Salt.SaltZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Crude Oil to Crude Oil Tank"), FactoryLIDs.Recipes.zipCrudeOil).AddInput(compressionRatio, Ids.Products.CrudeOil).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.CrudeOil.CrudeOilZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
+		registrator.RecipeProtoBuilder.StartWithName(ModTranslation.Get("Compress Gasoline to Gasoline Tank"), FactoryLIDs.Recipes.zipGasoline).AddInput(compressionRatio, Ids.Products.Diesel).AddOutput<RecipeProtoBuilder.State>(1, RenveVo.ZALTANO.fluidproduct.Gasoline.GasolineZALTANO)
+			.BuildAndAdd().BindTo(machineProto, duration);
 	}
 }
