@@ -88,7 +88,7 @@ namespace RenveVo
             return result;
         }
 
-        private static string Unescape( string s ) => s.Replace( "\\\"", "\"" ).Replace( "\\\\", "\\" ).Replace( "\\n", "\n" ).Replace( "\\t", "\t" );
+        private static string Unescape( string s ) => Regex.Replace( s, @"\\([""\\nt])", m => m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value == "t" ? "\t" : m.Groups[1].Value );
 
         private static void AddRange( this Dictionary<string, string> dict, Dictionary<string, string> other )
         {

@@ -117,6 +117,8 @@ namespace RenveVo.Tests
             Assert.Equal("Weizenstapel", m_mod.Product("WheatZALTANO").Strings.Name.TranslatedString);
             Assert.Equal("Agrar-Verdichter", machine.Strings.Name.TranslatedString);
             Assert.Equal("Weizen verdichten", Recipe(machine, "zipWheat").Strings.Name.TranslatedString);
+            // An escaped backslash stays a backslash, even before an n.
+            Assert.Equal("Stapel\\nach Weizen\tzerlegen", Recipe(m_mod.Machine("AgriculturalShredder"), "rarWheat").Strings.Name.TranslatedString);
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace RenveVo.Tests
             File.WriteAllText(Path.Combine(ModFolder, "config.json"),
                 $"{{\"compression_ratio\": {COMPRESSION}, \"decompression_ratio\": {DECOMPRESSION}}}");
             WriteTranslations(ModFolder, "de", "\"Wheat Stack\": \"Weizenstapel\", \"Agricultural Compactor\": \"Agrar-Verdichter\", " +
-                "\"Compress Wheat to Wheat Stack\": \"Weizen verdichten\", \"{0} of {1}\": \"{1} aus {0}\", \"{0} stacks\": \"{0 Stapel\"");
+                "\"Compress Wheat to Wheat Stack\": \"Weizen verdichten\", \"Decompose Wheat Stack\": \"Stapel\\\\nach Weizen\\tzerlegen\", \"{0} of {1}\": \"{1} aus {0}\", \"{0} stacks\": \"{0 Stapel\"");
             Directory.CreateDirectory(Path.Combine(ModFolder, "Assets"));
             File.WriteAllBytes(Path.Combine(ModFolder, "Assets", "WheatZALTANO.png"), Png(3, 2));
             Registrator = Load(ModFolder);
